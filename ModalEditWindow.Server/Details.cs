@@ -131,23 +131,19 @@ public sealed class ApplicationDataService : LightSwitchApplication.ApplicationD
 	private static readonly Microsoft.LightSwitch.Details.Framework.Server.EntitySetEntry<LightSwitchApplication.ApplicationDataService, LightSwitchApplication.Subscriber> __SubscribersEntry = new Microsoft.LightSwitch.Details.Framework.Server.EntitySetEntry<LightSwitchApplication.ApplicationDataService, LightSwitchApplication.Subscriber>( "Subscribers", __Subscribers_CanInsert, __Subscribers_CanUpdate, __Subscribers_CanDelete, __Subscribers_CanRead,__Subscribers_Inserting, __Subscribers_Inserted, __Subscribers_Updating, __Subscribers_Updated, __Subscribers_Deleting, __Subscribers_Deleted, __Subscribers_Validate );
             private static bool __Subscribers_CanInsert(LightSwitchApplication.ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             private static bool __Subscribers_CanUpdate(LightSwitchApplication.ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             private static bool __Subscribers_CanDelete(LightSwitchApplication.ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             private static bool __Subscribers_CanRead(LightSwitchApplication.ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             private static void __Subscribers_Inserting(LightSwitchApplication.ApplicationDataService d, LightSwitchApplication.Subscriber e)
             {
@@ -238,18 +234,15 @@ public sealed class ApplicationDataService : LightSwitchApplication.ApplicationD
 
             private static System.Linq.IQueryable __Subscribers_Single_PreprocessQuery(LightSwitchApplication.ApplicationDataService d, object[] args)
             {
-                System.Linq.IQueryable<LightSwitchApplication.Subscriber> result = (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[1];
-                return result;
+                return (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[1];
             }
             private static System.Linq.IQueryable __Subscribers_SingleOrDefault_PreprocessQuery(LightSwitchApplication.ApplicationDataService d, object[] args)
             {
-                System.Linq.IQueryable<LightSwitchApplication.Subscriber> result = (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[1];
-                return result;
+                return (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[1];
             }
             private static System.Linq.IQueryable __Subscribers_All_PreprocessQuery(LightSwitchApplication.ApplicationDataService d, object[] args)
             {
-                System.Linq.IQueryable<LightSwitchApplication.Subscriber> result = (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[0];
-                return result;
+                return (System.Linq.IQueryable<LightSwitchApplication.Subscriber>)args[0];
             }
 			#endregion
 

@@ -31,14 +31,12 @@ namespace LightSwitchApplication
 
 		public global::LightSwitchApplication.Subscriber Subscribers_Single(int? Id)
 		{
-			var _invocation = this.Details.Methods.Subscribers_Single.CreateInvocation(Id);
-			return _invocation.Execute();
+			return this.Details.Methods.Subscribers_Single.CreateInvocation(Id).Execute();
 		}
 	
 		public global::LightSwitchApplication.Subscriber Subscribers_SingleOrDefault(int? Id)
 		{
-			var _invocation = this.Details.Methods.Subscribers_SingleOrDefault.CreateInvocation(Id);
-			return _invocation.Execute();
+			return this.Details.Methods.Subscribers_SingleOrDefault.CreateInvocation(Id).Execute();
 		}
 	
 		/// <summary>

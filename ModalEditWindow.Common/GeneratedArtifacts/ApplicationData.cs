@@ -106,8 +106,7 @@ namespace LightSwitchApplication {
             }
 
             private static bool __Subscriber_AllowSaveWithErrors(Subscriber e) {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass() {
@@ -177,8 +176,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static bool _Id_ComputeIsReadOnly(Subscriber e) {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(Subscriber e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -200,8 +198,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static bool _UserName_ComputeIsReadOnly(Subscriber e) {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _UserName_Validate(Subscriber e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -223,8 +220,7 @@ namespace LightSwitchApplication {
                 }
 
                 private static bool _Password_ComputeIsReadOnly(Subscriber e) {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Password_Validate(Subscriber e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
