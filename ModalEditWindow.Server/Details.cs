@@ -108,7 +108,7 @@ public Application(Microsoft.LightSwitch.Model.IApplicationDefinition applicatio
     {
 get
 {
-    return ((LightSwitchApplication.Application)(Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current));
+    return Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current;
 }
     }
     #endregion
@@ -278,7 +278,7 @@ private new LightSwitchApplication.DataWorkspace DataWorkspace
 		{
 			get
 			{
-				return (LightSwitchApplication.DataWorkspace)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass>)Details).DataWorkspace;
+				return (LightSwitchApplication.DataWorkspace)Details.DataWorkspace;
 			}
 		}
 

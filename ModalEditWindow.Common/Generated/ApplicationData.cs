@@ -94,7 +94,7 @@ namespace LightSwitchApplication
 				{
 					get
 					{
-						return this.GetItem(MethodSetProperties.Subscribers_Single) as global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, DetailsClass, Subscriber>;
+						return this.GetItem(MethodSetProperties.Subscribers_Single);
 					}
 				}
 			
@@ -102,7 +102,7 @@ namespace LightSwitchApplication
 				{
 					get
 					{
-						return this.GetItem(MethodSetProperties.Subscribers_SingleOrDefault) as global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, DetailsClass, Subscriber>;
+						return this.GetItem(MethodSetProperties.Subscribers_SingleOrDefault);
 					}
 				}
 			}
@@ -124,7 +124,7 @@ namespace LightSwitchApplication
 				{
 					get
 					{
-						return this.GetItem(PropertySetProperties.Subscribers) as global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, DetailsClass, Subscriber>;
+						return this.GetItem(PropertySetProperties.Subscribers);
 					}
 				}
 			}

@@ -140,19 +140,19 @@ namespace LightSwitchApplication {
 
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, int> Id {
                     get {
-                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.Id) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, int>;
+                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.Id);
                     }
                 }
 
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, string> UserName {
                     get {
-                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.UserName) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, string>;
+                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.UserName);
                     }
                 }
 
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, string> Password {
                     get {
-                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.Password) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Subscriber, Subscriber.DetailsClass, string>;
+                        return base.GetItem(Subscriber.DetailsClass.PropertySetProperties.Password);
                     }
                 }
             }

@@ -49,7 +49,7 @@ namespace LightSwitchApplication {
 
                 public Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData> ApplicationData {
                     get {
-                        return base.GetItem(DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData) as Microsoft.LightSwitch.Details.Framework.DataWorkspaceDataServiceProperty<DataWorkspace, DataWorkspace.DetailsClass, ApplicationData>;
+                        return base.GetItem(DataWorkspace.DetailsClass.PropertySetProperties.ApplicationData);
                     }
                 }
             }
