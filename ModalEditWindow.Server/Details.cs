@@ -262,7 +262,7 @@ public ApplicationDataService() : base()
 		/// Gets the <see cref="Application"/> for this <see cref="ApplicationDataService"/>.
 		/// </summary>
         [DebuggerNonUserCode(), GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-private new global::LightSwitchApplication.Application Application
+private global::LightSwitchApplication.Application Application
 		{
 			get
 			{
@@ -274,7 +274,7 @@ private new global::LightSwitchApplication.Application Application
 		/// Gets the <see cref="DataWorkspace"/> for this <see cref="ApplicationDataService"/>.
 		/// </summary>
         [DebuggerNonUserCode(), GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-private new LightSwitchApplication.DataWorkspace DataWorkspace
+private LightSwitchApplication.DataWorkspace DataWorkspace
 		{
 			get
 			{
